@@ -19,7 +19,7 @@ public class scaleInOutAnim : MonoBehaviour {
 	void OnEnable()
 	{
 		canScale = true;
-		// Rest scale is read on each enable; shrinking always returns to it.
+		// Rest scale is read on each enable and put back on disable.
 		defaultScale = gameObject.transform.localScale;
 		Invoke ("scalePositiveDirection",delayToStartAnim);
 	}
@@ -30,6 +30,7 @@ public class scaleInOutAnim : MonoBehaviour {
 		CancelInvoke ("scalePositiveDirection");
 		CancelInvoke ("scaleNegativeDirection");
         iTween.Stop(gameObject);
+		gameObject.transform.localScale = defaultScale;
     }
 
 	void scalePositiveDirection ()
